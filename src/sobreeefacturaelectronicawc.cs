@@ -21,6 +21,32 @@ namespace GeneXus.Programs
 
 		
 		/// <summary>
+		/// Creates the main object of a request, with a context of its own.
+		/// </summary>
+		public sobreeefacturaelectronicawc( )
+		{
+			context = new GxContext( );
+			IsMain = true;
+		}
+
+		/// <summary>
+		/// Creates an instance embedded in a page, which hands it the page's context.
+		/// </summary>
+		public sobreeefacturaelectronicawc( GxContext context )
+		{
+			this.context = context;
+		}
+
+		/// <summary>
+		/// Gives the instance its prefix and prepares its controls.
+		/// </summary>
+		public void componentprepare( string sPPrefix )
+		{
+			sPrefix = sPPrefix;
+			initialize_properties( );
+		}
+
+		/// <summary>
 		/// Releases the component at the end of a request: output, then cursors, then connections
 		/// when this is the main object.
 		/// </summary>
@@ -128,5 +154,33 @@ namespace GeneXus.Programs
 			subGrid_Backcolorstyle = 3;
 			subGrid_Rows = 0;
 		}
+
+		private string sPrefix, imgInsert_Internalname, subGrid_Internalname, tblTable_Internalname,
+			tblTablegridcontainer_Internalname, edtFECorreoReceptorMailMensajeID_Jsonclick,
+			edtFECorreoReceptorPDF_Jsonclick, edtFETOTMntTotCredFisc_Jsonclick,
+			edtFEEMIInfoAdicionalEmisor_Jsonclick, edtFEIDDocInfoAdicionalDoc_Jsonclick,
+			edtFEPDFType_Jsonclick, edtFEPDFName_Jsonclick, edtFEPDF_Jsonclick, edtFEPDF_Parameters,
+			edtFEPDF_Contenttype, edtFEPDF_Filetype, edtFECFNombreMdte_Jsonclick,
+			edtFECFDocMdte_Jsonclick, edtFECFPais_Jsonclick, edtFECFTipoDocMdte_Jsonclick,
+			edtFECFRucEmisor_Jsonclick, edtFEIDUnico_Jsonclick, edtFEFinInterfase_Jsonclick,
+			edtFENroOrdIdEE_Jsonclick, edtFENroOrdId_Jsonclick, edtFEFacturaSincronizada_Jsonclick,
+			edtFEFacturaIdUnico_Jsonclick, edtFEQRImageType_Jsonclick, edtFEQRImageName_Jsonclick,
+			edtFEQRImage_Jsonclick, edtFEQRImage_Parameters, edtFEQRImage_Contenttype,
+			edtFEQRImage_Filetype, edtFEIDDocViaTransp_Jsonclick, edtFEIDDocModVenta_Jsonclick,
+			edtFEIDDocClauVenta_Jsonclick, edtFEFacturaEsExterna_Jsonclick,
+			edtFERECCompraId_Jsonclick, edtFERECLugarDestEnt_Jsonclick, edtFERECPaisRecep_Jsonclick,
+			edtFEQRLink_Jsonclick, edtSobreEEId_Jsonclick, cmbFEEstadoEntreEmpresas_Jsonclick,
+			edtFEHash_Jsonclick, edtFECorreoReceptor_Jsonclick, edtFEError_Jsonclick,
+			edtFECabSuperaTope_Jsonclick, edtFECabAptaResumen_Jsonclick,
+			cmbFECabEstadoFactura_Jsonclick, edtFETOTMntPagar_Jsonclick,
+			edtFERECRznSocRecep_Jsonclick, edtFERECDocRecep_Jsonclick,
+			edtFERECCodPaisRecep_Jsonclick, cmbFERECTipoDocRecep_Jsonclick,
+			edtFEIDDocFchVenc_Jsonclick, cmbFEIDDocFmaPago_Jsonclick, edtFEIDDocMntBruto_Jsonclick,
+			edtFEIDDocFchEmis_Jsonclick, edtFEIDDocNro_Jsonclick, edtFEIDDocSerie_Jsonclick,
+			cmbFEIDDocTipoCFE_Jsonclick, edtFECabId_Jsonclick, edtFEFechaAlta_Jsonclick,
+			edtEmpresaId_Jsonclick, edtavDelete_Tooltiptext, edtavDelete_Link,
+			edtavUpdate_Tooltiptext, edtavUpdate_Link, subGrid_Class;
+		private int subGrid_Allowcollapsing, subGrid_Allowselection, subGrid_Backcolorstyle,
+			subGrid_Rows;
 	}
 }
