@@ -1,4 +1,4 @@
-// The component's two jobs; the last line counts the checks, the exit code is the number failed.
+// Tests of set-up and release; the last line counts the checks, the exit code is the number failed.
 using System;
 using System.IO;
 using GeneXus.Programs;
